@@ -565,9 +565,10 @@ namespace Ixvidor {
 
         // タブの選択が変更される前に発生する
         private void tabControlMain_Selecting(object sender, TabControlCancelEventArgs e) {
-            // A negative index occurs when there is no page to select. Returning early keeps the
-            // list from being indexed with -1.
-            if (e.TabPageIndex < 0) {
+            // A negative index occurs when there is no page to select. Mono also raises this for the
+            // first page shown by a read, before its entry is added. Returning early keeps the list
+            // from being indexed out of range.
+            if (e.TabPageIndex < 0 || e.TabPageIndex >= tabCangeValue.Count) {
                 return;
             }
 

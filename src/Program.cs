@@ -20,8 +20,8 @@ namespace Ixvidor
             Mutex mutex = new Mutex(false, Application.ProductName);
 
             // A zero timeout tests ownership without waiting; false means another instance owns
-            // it.
-            if (mutex.WaitOne(0, false))
+            // it. Under Mono the named mutex does not reach other processes, so the lock file does.
+            if (mutex.WaitOne(0, false) && InstanceLock.Take())
             {
                 try
                 {
