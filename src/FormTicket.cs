@@ -18,8 +18,8 @@ namespace Ixvidor
 
             // 駅名は ItSuicaTicket の生成時に引くので、その直後にデータベースを閉じる
             iThink.FeliCa.Sqlite db = new iThink.FeliCa.Sqlite();
-            bool isOpen = db.Open();
-            iThink.FeliCa.ItSuicaTicket ticket = new iThink.FeliCa.ItSuicaTicket(data, isOpen ? db : null);
+            db.Open();
+            iThink.FeliCa.ItSuicaTicket ticket = new iThink.FeliCa.ItSuicaTicket(data, db);
             db.Close();
             this.labelTicketSection.Text = ticket.DepStationName + "　⇒　" + ticket.ArvStationName;
             this.labelTicketTrain.Text = ticket.TrainKindString + " " + ticket.TrainNumber + "号"

@@ -61,8 +61,8 @@ namespace iThink.FeliCa
             Price = data[14] | (data[15] << 8);
 
             // 駅名
-            DepStationName = db == null ? string.Empty : db.GetStationName((data[8] >> 6) & 0x03, data[4], data[5]);
-            ArvStationName = db == null ? string.Empty : db.GetStationName((data[8] >> 4) & 0x03, data[6], data[7]);
+            DepStationName = db.GetStationName((data[8] >> 6) & 0x03, data[4], data[5]);
+            ArvStationName = db.GetStationName((data[8] >> 4) & 0x03, data[6], data[7]);
         }
     }
 }
