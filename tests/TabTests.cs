@@ -62,5 +62,20 @@ namespace Ixvidor.Tests
             Assert.Equal(string.Empty, balance.Text);
             form.Dispose();
         }
+        [Fact]
+        public void ContextMenuSubtotalsAndCopiesSelectedRows()
+        {
+            FormMain form = TestUtil.ReadCard("suica.txt");
+            DataGridView grid = TestUtil.Field<DataGridView>(form, "dataGridViewCyberne");
+            grid.ClearSelection();
+            grid.Rows[1].Selected = true;
+            grid.Rows[4].Selected = true;
+            TestUtil.Invoke(form, "contextMenuStripMain_Opening", null, new System.ComponentModel.CancelEventArgs());
+            Assert.Equal("690円", TestUtil.Field<ToolStripMenuItem>(form, "ToolStripMenuItemSubtotal").Text);
+
+            TestUtil.Invoke(form, "ToolStripMenuItemCopy_Click", null, System.EventArgs.Empty);
+            Assert.Contains("2,790", Clipboard.GetText());
+            form.Dispose();
+        }
     }
 }
