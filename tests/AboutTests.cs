@@ -11,14 +11,14 @@ namespace Ixvidor.Tests
 {
     public class AboutTests
     {
-        // 更新確認の URL はプロキシ経由でこのテストのサーバーに届く
+        // 更新確認の URL はプロキシ経由でこのテストのサーバーに届く（http_proxy と同じ）
         static readonly TcpListener server = new TcpListener(IPAddress.Loopback, 0);
         static string offered;
 
         static AboutTests()
         {
             server.Start();
-            Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + ((IPEndPoint)server.LocalEndpoint).Port);
+            WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", ((IPEndPoint)server.LocalEndpoint).Port);
             new Thread(Serve) { IsBackground = true }.Start();
         }
 

@@ -33,8 +33,7 @@ namespace iThink.FeliCa
             ProcCode = block[0];
             string proc;
             ProcString = procTable.TryGetValue(ProcCode, out proc) ? proc : "不明";
-            int time = ToInt(block, 4);
-            Date = new DateTime(2000, 1, 1).AddDays((time >> 17) & 0x7FFF).AddSeconds(time & 0x1FFFF);
+            Date = ConvertDate(ToInt(block, 4));
             Money = ToInt(block, 8);
             Balance = ToInt(block, 12);
         }
@@ -48,8 +47,14 @@ namespace iThink.FeliCa
             return no.Insert(12, " ").Insert(8, " ").Insert(4, " ");
         }
 
-        // 4 バイトのビッグエンディアン
-        private static int ToInt(byte[] block, int offset)
+        // 日時（上位 15 ビット: 2000/1/1 からの日数、下位 17 ビット: 秒）。iD も使う
+        internal static DateTime ConvertDate(int time)
+        {
+            return new DateTime(2000, 1, 1).AddDays((time >> 17) & 0x7FFF).AddSeconds(time & 0x1FFFF);
+        }
+
+        // 4 バイトのビッグエンディアン。ほかの電子マネーも使う
+        internal static int ToInt(byte[] block, int offset)
         {
             return (block[offset] << 24) | (block[offset + 1] << 16) | (block[offset + 2] << 8) | block[offset + 3];
         }

@@ -33,18 +33,10 @@ namespace iThink.FeliCa
         {
             string no = BitConverter.ToString(blocks[0], 0, 8).Replace("-", "");
             IdNo = no.Insert(12, " ").Insert(8, " ").Insert(4, " ");
-            DateTime origin = new DateTime(2000, 1, 1);
-            ExpDate = origin.AddDays((blocks[1][0] << 8) | blocks[1][1]);
-            int time = ToInt(blocks[2], 0);
-            Date = origin.AddDays((time >> 17) & 0x7FFF).AddSeconds(time & 0x1FFFF);
-            Money = ToInt(blocks[2], 4);
-            Balance = ToInt(blocks[3], 0);
-        }
-
-        // 4 バイトのビッグエンディアン
-        private static int ToInt(byte[] block, int offset)
-        {
-            return (block[offset] << 24) | (block[offset + 1] << 16) | (block[offset + 2] << 8) | block[offset + 3];
+            ExpDate = new DateTime(2000, 1, 1).AddDays((blocks[1][0] << 8) | blocks[1][1]);
+            Date = ItEdy.ConvertDate(ItEdy.ToInt(blocks[2], 0));
+            Money = ItEdy.ToInt(blocks[2], 4);
+            Balance = ItEdy.ToInt(blocks[3], 0);
         }
     }
 }

@@ -37,8 +37,8 @@ namespace iThink.FeliCa
             string proc;
             ProcString = procTable.TryGetValue(ProcCode, out proc) ? proc : "不明";
             Date = new DateTime(2000, 1, 1).AddDays((block[1] << 8) | block[2]);
-            Money = ToInt(block, 3);
-            Balance = ToInt(block, 7);
+            Money = ItEdy.ToInt(block, 3);
+            Balance = ItEdy.ToInt(block, 7);
         }
 
         /// <summary>
@@ -46,7 +46,7 @@ namespace iThink.FeliCa
         /// </summary>
         public static string ConvertJmbNo(byte[] block)
         {
-            return ((uint)ToInt(block, 0)).ToString("D9").Insert(5, " ").Insert(2, " ");
+            return ((uint)ItEdy.ToInt(block, 0)).ToString("D9").Insert(5, " ").Insert(2, " ");
         }
 
         /// <summary>
@@ -63,12 +63,6 @@ namespace iThink.FeliCa
         public static DateTime ConvertJmbExpDate(byte[] block)
         {
             return new DateTime(2000, 1, 1).AddDays((block[0] << 8) | block[1]);
-        }
-
-        // 4 バイトのビッグエンディアン
-        private static int ToInt(byte[] block, int offset)
-        {
-            return (block[offset] << 24) | (block[offset + 1] << 16) | (block[offset + 2] << 8) | block[offset + 3];
         }
     }
 }

@@ -37,11 +37,9 @@ namespace iThink.FeliCa
             ProcCode = block[0];
             string proc;
             ProcString = procTable.TryGetValue(ProcCode, out proc) ? proc : "不明";
-            Money = ToInt(block, 1);
-            Balance = ToInt(block, 5);
-            int time = ToInt(block, 9);
-            Date = new DateTime(2000 + ((time >> 21) & 0x7FF), (time >> 17) & 0x0F, (time >> 12) & 0x1F,
-                                (time >> 6) & 0x3F, time & 0x3F, 0);
+            Money = ItEdy.ToInt(block, 1);
+            Balance = ItEdy.ToInt(block, 5);
+            Date = ConvertDate(ItEdy.ToInt(block, 9));
         }
 
         /// <summary>
@@ -63,10 +61,11 @@ namespace iThink.FeliCa
             termDate = new DateTime(2000 + five[3], five[4], 1).AddMonths(1).AddDays(-1);
         }
 
-        // 4 バイトのビッグエンディアン
-        private static int ToInt(byte[] block, int offset)
+        // 日時（年 11 ビット（2000 年から）、月 4、日 5、時 6、分 6）。WAON も使う
+        internal static DateTime ConvertDate(int time)
         {
-            return (block[offset] << 24) | (block[offset + 1] << 16) | (block[offset + 2] << 8) | block[offset + 3];
+            return new DateTime(2000 + ((time >> 21) & 0x7FF), (time >> 17) & 0x0F, (time >> 12) & 0x1F,
+                                (time >> 6) & 0x3F, time & 0x3F, 0);
         }
     }
 }

@@ -37,12 +37,10 @@ namespace iThink.FeliCa
         {
             string proc;
             ProcString = procTable.TryGetValue(first[0], out proc) ? proc : "不明";
-            int time = ToInt(first, 1);
-            Date = new DateTime(2000 + ((time >> 21) & 0x7FF), (time >> 17) & 0x0F, (time >> 12) & 0x1F,
-                                (time >> 6) & 0x3F, time & 0x3F, 0);
-            Charge = ToInt(second, 0);
-            Money = ToInt(second, 4);
-            Balance = ToInt(second, 8);
+            Date = ItNanaco.ConvertDate(ItEdy.ToInt(first, 1));
+            Charge = ItEdy.ToInt(second, 0);
+            Money = ItEdy.ToInt(second, 4);
+            Balance = ItEdy.ToInt(second, 8);
         }
 
         /// <summary>
@@ -60,12 +58,6 @@ namespace iThink.FeliCa
         public static int ConvertWaonPoint(byte[] block)
         {
             return (block[0] << 16) | (block[1] << 8) | block[2];
-        }
-
-        // 4 バイトのビッグエンディアン
-        private static int ToInt(byte[] block, int offset)
-        {
-            return (block[offset] << 24) | (block[offset + 1] << 16) | (block[offset + 2] << 8) | block[offset + 3];
         }
     }
 }
