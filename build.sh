@@ -3,7 +3,7 @@
 # ./build.sh run [reader file]        builds and starts the program with the stand-in reader
 set -e
 cd "$(dirname "$0")"
-packages="mono-runtime mono-devel libmono-system-windows-forms4.0-cil libmono-sqlite4.0-cil libsqlite3-0 xvfb xauth gcc sqlite3"
+packages="mono-runtime mono-devel libmono-system-windows-forms4.0-cil libmono-sqlite4.0-cil libsqlite3-0 xvfb xauth gcc sqlite3 fonts-ipafont-gothic"
 if ! dpkg -s $packages >/dev/null 2>&1; then
     apt-get update
     DEBIAN_FRONTEND=noninteractive apt-get install -y $packages
@@ -24,6 +24,7 @@ test)
 run)
     dotnet build src/Ixvidor.csproj -nologo -v q
     export FELICA_READER="$(realpath "${2:-stubs/sample-card.txt}")"
+    export LANG=ja_JP.UTF-8
     if [ -z "$DISPLAY" ]; then
         exec xvfb-run -a mono src/bin/Debug/net48/Ixvidor.exe
     fi

@@ -114,6 +114,11 @@ namespace Ixvidor
                 dgv = this.dataGridViewSmart;
                 cellsName = "SmartColumnPay";
             }
+            else if (name == "tabPage1")
+            {
+                dgv = this.dataGridViewJmb;
+                cellsName = "JmbColumnPay";
+            }
             else
             {
                 // An unrecognised tab leaves dgv and cellsName unchanged, and callers must not use

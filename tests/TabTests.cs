@@ -76,6 +76,16 @@ namespace Ixvidor.Tests
             TestUtil.Invoke(form, "ToolStripMenuItemCopy_Click", null, System.EventArgs.Empty);
             Assert.Contains("2,790", Clipboard.GetText());
             form.Dispose();
+
+            // JMB のタブ（デザイナー名 tabPage1）でも同じく働く
+            form = TestUtil.ReadCard("jmb.txt");
+            grid = TestUtil.Field<DataGridView>(form, "dataGridViewJmb");
+            grid.SelectAll();
+            TestUtil.Invoke(form, "contextMenuStripMain_Opening", null, new System.ComponentModel.CancelEventArgs());
+            Assert.Equal("1,000円", TestUtil.Field<ToolStripMenuItem>(form, "ToolStripMenuItemSubtotal").Text);
+            TestUtil.Invoke(form, "ToolStripMenuItemCopy_Click", null, System.EventArgs.Empty);
+            Assert.Contains("積算", Clipboard.GetText());
+            form.Dispose();
         }
     }
 }
