@@ -62,29 +62,22 @@ namespace Ixvidor.Tests
             Assert.Equal(string.Empty, balance.Text);
             form.Dispose();
         }
-        [Fact]
-        public void ContextMenuSubtotalsAndCopiesSelectedRows()
+        // JMB のタブはデザイナー名が tabPage1 のままでも同じく働く
+        [Theory]
+        [InlineData("suica.txt", "dataGridViewCyberne", "690円", "2,790", 1, 4)]
+        [InlineData("jmb.txt", "dataGridViewJmb", "1,000円", "積算", 0, 1)]
+        public void ContextMenuSubtotalsAndCopiesSelectedRows(string card, string gridName, string subtotal, string copied, int first, int second)
         {
-            FormMain form = TestUtil.ReadCard("suica.txt");
-            DataGridView grid = TestUtil.Field<DataGridView>(form, "dataGridViewCyberne");
+            FormMain form = TestUtil.ReadCard(card);
+            DataGridView grid = TestUtil.Field<DataGridView>(form, gridName);
             grid.ClearSelection();
-            grid.Rows[1].Selected = true;
-            grid.Rows[4].Selected = true;
+            grid.Rows[first].Selected = true;
+            grid.Rows[second].Selected = true;
             TestUtil.Invoke(form, "contextMenuStripMain_Opening", null, new System.ComponentModel.CancelEventArgs());
-            Assert.Equal("690円", TestUtil.Field<ToolStripMenuItem>(form, "ToolStripMenuItemSubtotal").Text);
+            Assert.Equal(subtotal, TestUtil.Field<ToolStripMenuItem>(form, "ToolStripMenuItemSubtotal").Text);
 
             TestUtil.Invoke(form, "ToolStripMenuItemCopy_Click", null, System.EventArgs.Empty);
-            Assert.Contains("2,790", Clipboard.GetText());
-            form.Dispose();
-
-            // JMB のタブ（デザイナー名 tabPage1）でも同じく働く
-            form = TestUtil.ReadCard("jmb.txt");
-            grid = TestUtil.Field<DataGridView>(form, "dataGridViewJmb");
-            grid.SelectAll();
-            TestUtil.Invoke(form, "contextMenuStripMain_Opening", null, new System.ComponentModel.CancelEventArgs());
-            Assert.Equal("1,000円", TestUtil.Field<ToolStripMenuItem>(form, "ToolStripMenuItemSubtotal").Text);
-            TestUtil.Invoke(form, "ToolStripMenuItemCopy_Click", null, System.EventArgs.Empty);
-            Assert.Contains("積算", Clipboard.GetText());
+            Assert.Contains(copied, Clipboard.GetText());
             form.Dispose();
         }
     }
