@@ -21,7 +21,9 @@ namespace Ixvidor
         {
             InitializeComponent();
             // The update check starts before the labels are filled, so it overlaps with the local
-            // database query instead of waiting behind it.
+            // database query instead of waiting behind it. The handle is created first, so that
+            // VisibleUpdate can always Invoke onto this thread.
+            this.CreateHandle();
             this.thread = new System.Threading.Thread(UpdateCheck);
             this.thread.Start();
             this.labelVersion.Text = string.Format(this.labelVersion.Text, AssemblyVersion);
@@ -55,8 +57,10 @@ namespace Ixvidor
             catch (Exception)
             {
             }
-            // Dispose runs on every path but the early return, where it is skipped.
-            wc.Dispose();
+            finally
+            {
+                wc.Dispose();
+            }
         }
 
         /// <summary>
@@ -74,8 +78,8 @@ namespace Ixvidor
             {
                 if (srcs.Length > i && dsts.Length > i)
                 {
-                    // 文字列比較
-                    int ret = srcs[i].CompareTo(dsts[i]);
+                    // 数値比較
+                    int ret = int.Parse(srcs[i]).CompareTo(int.Parse(dsts[i]));
                     if (ret != 0)
                     {
                         return ret;

@@ -178,6 +178,10 @@ namespace Ixvidor
         /// <param name="result">ダイアログの結果</param>
         private void FormClose(DialogResult result)
         {
+            // isCardReadEnd is set here on the UI thread, before the dialog result, so that the
+            // FormClosing raised by it lets the close go ahead and closes the library, while a
+            // close by the user before this runs is still held off and the dialog stays open.
+            isCardReadEnd = true;
             DialogResult = result;
         }
 
@@ -340,9 +344,6 @@ namespace Ixvidor
             bool isReadCardOk = cardReadDelegate.EndInvoke(ar);
 
             // フォームを終了
-            isCardReadEnd = true;
-            // isCardReadEnd is set before the dialog result so that the FormClosing raised by it
-            // lets the close go ahead and closes the library, instead of cancelling it again.
             FormCloseDelegate formCloseDelegate = new FormCloseDelegate(FormClose);
             // Completing every read gives OK, a cancelled run gives Cancel; setting DialogResult
             // closes the modal dialog.

@@ -16,12 +16,19 @@ namespace Ixvidor
             this.labelGreenTouch.Text = string.Empty;
 
             // The station database is opened only for the constructor of ItSuicaGreen and closed
-            // right after, so the names it resolves must be read in the constructor, not lazily
-            // from the properties below.
+            // right after, even when it throws, so the names it resolves must be read in the
+            // constructor, not lazily from the properties below.
             iThink.FeliCa.Sqlite db = new iThink.FeliCa.Sqlite();
             db.Open();
-            iThink.FeliCa.ItSuicaGreen green = new iThink.FeliCa.ItSuicaGreen(data, db);
-            db.Close();
+            iThink.FeliCa.ItSuicaGreen green;
+            try
+            {
+                green = new iThink.FeliCa.ItSuicaGreen(data, db);
+            }
+            finally
+            {
+                db.Close();
+            }
             this.labelGreenSection.Text = green.DepStationName + "　⇒　" + green.ArvStationName;
             this.labelGreenMoney.Text = string.Format("{0:C}", green.Money);
             this.labelGreenValid.Text = green.ValidDate.ToString("yyyy.MM.dd HH:mm");

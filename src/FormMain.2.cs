@@ -184,8 +184,10 @@ namespace Ixvidor
             }
 
             // GetClipboardContent follows the grid's own ClipboardCopyMode and returns null when
-            // nothing is selected.
-            Clipboard.SetDataObject(dgv.GetClipboardContent());
+            // nothing is selected; then there is nothing to copy.
+            DataObject content = dgv.GetClipboardContent();
+            if (content == null) { return; }
+            Clipboard.SetDataObject(content);
         }
 
         /// <summary>
@@ -206,16 +208,18 @@ namespace Ixvidor
         {
             DataGridView dgv = (DataGridView)sender;
             string url;
+            // A header click has RowIndex -1 and no row to read.
+            if (e.RowIndex < 0) { return; }
             // Only the two operator-name columns open links; each reads its URL from a companion
             // column in the same row.
             if (dgv.Columns[e.ColumnIndex].Name == "CyberneColumnInCompany")
             {
-                // A header click has RowIndex -1, and a null URL cell makes ToString throw here.
-                url = dgv.Rows[e.RowIndex].Cells["CyberneColumnInUrl"].Value.ToString();
+                // A null URL cell gives an empty string.
+                url = Convert.ToString(dgv.Rows[e.RowIndex].Cells["CyberneColumnInUrl"].Value);
             }
             else if (dgv.Columns[e.ColumnIndex].Name == "CyberneColumnOutCompany")
             {
-                url = dgv.Rows[e.RowIndex].Cells["CyberneColumnOutUrl"].Value.ToString();
+                url = Convert.ToString(dgv.Rows[e.RowIndex].Cells["CyberneColumnOutUrl"].Value);
             }
             else
             {

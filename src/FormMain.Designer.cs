@@ -2567,12 +2567,12 @@ namespace Ixvidor
 			this.tableLayoutPanelNanaco.ColumnCount = 1;
 			this.tableLayoutPanelNanaco.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
 			this.tableLayoutPanelNanaco.Controls.Add(this.dataGridViewNanacoPoint, 0, 1);
-			this.tableLayoutPanelNanaco.Controls.Add(this.dataGridViewNanaco, 0, 1);
+			this.tableLayoutPanelNanaco.Controls.Add(this.dataGridViewNanaco, 0, 2);
 			this.tableLayoutPanelNanaco.Controls.Add(this.labelNanacoNo, 0, 0);
 			this.tableLayoutPanelNanaco.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.tableLayoutPanelNanaco.Location = new System.Drawing.Point(0, 0);
 			this.tableLayoutPanelNanaco.Name = "tableLayoutPanelNanaco";
-			this.tableLayoutPanelNanaco.RowCount = 2;
+			this.tableLayoutPanelNanaco.RowCount = 3;
 			this.tableLayoutPanelNanaco.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 23F));
 			this.tableLayoutPanelNanaco.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 60F));
 			this.tableLayoutPanelNanaco.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));

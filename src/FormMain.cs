@@ -315,6 +315,7 @@ namespace Ixvidor {
             // Every card type below is read from this one CardInfo, which is taken after the read
             // dialog has closed.
             CardInfo cardInfo = cardRead.CardInfo;
+            cardRead.Dispose();
 
             // しばらく時間がかかるためカーソルを変更する
             this.Cursor = Cursors.WaitCursor;

@@ -19,8 +19,15 @@ namespace Ixvidor
             // 駅名は ItSuicaTicket の生成時に引くので、その直後にデータベースを閉じる
             iThink.FeliCa.Sqlite db = new iThink.FeliCa.Sqlite();
             db.Open();
-            iThink.FeliCa.ItSuicaTicket ticket = new iThink.FeliCa.ItSuicaTicket(data, db);
-            db.Close();
+            iThink.FeliCa.ItSuicaTicket ticket;
+            try
+            {
+                ticket = new iThink.FeliCa.ItSuicaTicket(data, db);
+            }
+            finally
+            {
+                db.Close();
+            }
             this.labelTicketSection.Text = ticket.DepStationName + "　⇒　" + ticket.ArvStationName;
             this.labelTicketTrain.Text = ticket.TrainKindString + " " + ticket.TrainNumber + "号"
                                        + (ticket.Car == 0 ? string.Empty : "　" + ticket.Car + "号車 " + ticket.Seat);

@@ -64,6 +64,8 @@ namespace Ixvidor.Tests
                     Assert.Equal("アプリケーションが更新されています (9.0.0.0)", update.Text);
                 }
                 Assert.EndsWith("Version 1.0.0.0", TestUtil.Field<Label>(about, "labelVersion").Text);
+                // 各部は数として比べる（10 は 9 より新しい）
+                Assert.True((int)TestUtil.Invoke(about, "CompareVersion", "1.9.0.0", "1.10.0.0") < 0);
             }
         }
 

@@ -29,6 +29,8 @@ namespace Ixvidor.Tests
             Assert.Equal("運賃支払", TestUtil.Cell(grid, 1, "CyberneColumnKind"));
             Assert.Equal("東日本旅客鉄道", TestUtil.Cell(grid, 1, "CyberneColumnInCompany"));
             Assert.Equal("https://www.jreast.co.jp/", TestUtil.Cell(grid, 1, "CyberneColumnInUrl"));
+            // 見出しのクリックでは何も開かない
+            TestUtil.Invoke(form, "dataGridViewCyberne_CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns["CyberneColumnInCompany"].Index, -1));
             Assert.Equal("渋谷 (JY 20)", TestUtil.Cell(grid, 1, "CyberneColumnInStation"));
             Assert.Equal("東京 (JT 01)", TestUtil.Cell(grid, 1, "CyberneColumnOutStation"));
             Assert.Equal("210", TestUtil.Cell(grid, 1, "CyberneColumnPay"));

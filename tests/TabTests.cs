@@ -78,6 +78,11 @@ namespace Ixvidor.Tests
 
             TestUtil.Invoke(form, "ToolStripMenuItemCopy_Click", null, System.EventArgs.Empty);
             Assert.Contains(copied, Clipboard.GetText());
+
+            // 何も選ばれていなければコピーしない
+            grid.ClearSelection();
+            TestUtil.Invoke(form, "ToolStripMenuItemCopy_Click", null, System.EventArgs.Empty);
+            Assert.Contains(copied, Clipboard.GetText());
             form.Dispose();
         }
     }
